@@ -1,4 +1,5 @@
 using System;
+using NorvoRa;
 using StandIn;
 using WelraVan;
 
@@ -8,6 +9,16 @@ internal static class Program
 {
     private static void Main()
     {
+        var errors = new StandInErrors(typeof(__xnErrors));
+        var errorEvents = ComEventHost.Events<__xnErrors_Event>(errors);
+        __xnErrors_OnErrorEventHandler onError = (number, description, source, helpFile, helpContext, lastDllError) =>
+            Console.WriteLine("xnErrors OnError {0} '{1}' '{2}' '{3}' {4} {5}", number, description, source, helpFile, helpContext, lastDllError);
+        errorEvents.OnError += onError;
+        errors.Raise<__xnErrors>(s => s.OnError(13, "Type mismatch", "Module1", "help.chm", 42, 5));
+        errorEvents.OnError -= onError;
+        ((IDisposable)errorEvents).Dispose();
+        Console.WriteLine("xnErrors handler removed, provider disposed: component's Finalize ran {0} time(s)", errors.FinalizeCalls);
+
         var timer = new StandInComponent(typeof(__xnTimer));
         var timerEvents = ComEventHost.Events<__xnTimer_Event>(timer);
         __xnTimer_OnTimerEventHandler onTimer = () => Console.WriteLine("xnTimer OnTimer");

@@ -201,6 +201,40 @@ namespace NorvoRa
         }
     }
 
+    internal sealed partial class __xnErrors_EventProvider
+    {
+        
+        event __xnErrors_OnErrorEventHandler __xnErrors_Event.OnError
+        {
+            add
+            {
+                this.add_OnError(value);
+            }
+            remove
+            {
+                this.remove_OnError(value);
+            }
+        }
+        
+        /// <summary>
+        /// The component's own Finalize, called on the component the provider was made with.
+        /// </summary>
+        private void Finalize()
+        {
+            ((_xnErrors)(this.m_ConnectionPointContainer)).Finalize();
+        }
+    }
+    
+    /// <summary>
+    /// Event interface of xnErrors; the runtime creates __xnErrors_EventProvider for it.
+    /// </summary>
+    [ComEventInterface(typeof(__xnErrors), typeof(__xnErrors_EventProvider))]
+    public interface __xnErrors_Event
+    {
+        
+        event __xnErrors_OnErrorEventHandler OnError;
+    }
+
     /// <summary>
     /// This GUID must match the bytes passed to FindConnectionPoint in Init. The interface is
     /// dispatch-only, so calls are bound by DispId, not by vtable order.
@@ -295,6 +329,13 @@ namespace NorvoRa
         void Finalize();
     }
 
+    [Guid("9A13B1CD-4890-4A56-90C7-42BF195440BB")]
+    [CoClass(typeof(xnErrorsClass))]
+    [ComImport()]
+    public interface xnErrors : _xnErrors, __xnErrors_Event
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("870F597B-A997-4652-98CF-B81266D0E99F")]
     [ComSourceInterfaces("NorvoRa.__xnErrors\0\0")]
@@ -335,6 +376,8 @@ namespace NorvoRa
         [DispId(1610809372)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Finalize();
+        
+        public virtual extern event __xnErrors_OnErrorEventHandler OnError;
     }
     
     /// <summary>
