@@ -1,4 +1,5 @@
 using System;
+using ConceptComTimeSurvey;
 using NorvoRa;
 using StandIn;
 using WelraVan;
@@ -18,6 +19,17 @@ internal static class Program
         errorEvents.OnError -= onError;
         ((IDisposable)errorEvents).Dispose();
         Console.WriteLine("xnErrors handler removed, provider disposed: component's Finalize ran {0} time(s)", errors.FinalizeCalls);
+
+        var quantity = new StandInComponent(typeof(__cptTimeSurveyQty));
+        var quantityEvents = ComEventHost.Events<__cptTimeSurveyQty_Event>(quantity);
+        int changes = 0;
+        __cptTimeSurveyQty_ChangeRilRightEventHandler changeRilRight = () => Console.WriteLine("cptTimeSurveyQty ChangeRilRight #{0}", ++changes);
+        quantityEvents.ChangeRilRight += changeRilRight;
+        quantity.Raise<__cptTimeSurveyQty>(s => s.ChangeRilRight());
+        quantity.Raise<__cptTimeSurveyQty>(s => s.ChangeRilRight());
+        Console.WriteLine("cptTimeSurveyQty handler ran {0} time(s)", changes);
+        quantityEvents.ChangeRilRight -= changeRilRight;
+        ((IDisposable)quantityEvents).Dispose();
 
         var timer = new StandInComponent(typeof(__xnTimer));
         var timerEvents = ComEventHost.Events<__xnTimer_Event>(timer);
