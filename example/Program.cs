@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using ConceptComTimeSurvey;
 using NorvoRa;
 using StandIn;
@@ -10,15 +11,15 @@ internal static class Program
 {
     private static void Main()
     {
-        var errors = new StandInErrors(typeof(__xnErrors));
+        var errors = new StandInComponent(typeof(__xnErrors));
         var errorEvents = ComEventHost.Events<__xnErrors_Event>(errors);
         __xnErrors_OnErrorEventHandler onError = (number, description, source, helpFile, helpContext, lastDllError) =>
             Console.WriteLine("xnErrors OnError {0} '{1}' '{2}' '{3}' {4} {5}", number, description, source, helpFile, helpContext, lastDllError);
         errorEvents.OnError += onError;
         errors.Raise<__xnErrors>(s => s.OnError(13, "Type mismatch", "Module1", "help.chm", 42, 5));
-        errorEvents.OnError -= onError;
         ((IDisposable)errorEvents).Dispose();
-        Console.WriteLine("xnErrors handler removed, provider disposed: component's Finalize ran {0} time(s)", errors.FinalizeCalls);
+        Console.WriteLine("xnErrors provider disposed with the handler added: connection point released: {0}, sinks left: {1}",
+            errors.Point(typeof(__xnErrors)).Released, errors.Point(typeof(__xnErrors)).Sinks.Count());
 
         var quantity = new StandInComponent(typeof(__cptTimeSurveyQty));
         var quantityEvents = ComEventHost.Events<__cptTimeSurveyQty_Event>(quantity);

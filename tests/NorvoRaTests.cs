@@ -8,7 +8,7 @@ using Xunit;
 
 public class NorvoRaTests
 {
-    private readonly StandInErrors errors = new StandInErrors(typeof(__xnErrors));
+    private readonly StandInComponent errors = new StandInComponent(typeof(__xnErrors));
     private readonly List<string> log = new List<string>();
 
     private void OnError(int ErrNumber, string ErrDescription, string ErrSource, string ErrHelpFile, int ErrHelpContext, int LastDllError)
@@ -48,21 +48,23 @@ public class NorvoRaTests
     }
 
     [Fact]
-    public void DisposeCallsTheComponentsFinalizeOnceAndLeavesTheHandlersAdvised()
+    public void DisposeUnadvisesEveryHandlerAndReleasesTheConnectionPoint()
     {
         var events = ComEventHost.Events<__xnErrors_Event>(errors);
+        StandInConnectionPoint point = errors.Point(typeof(__xnErrors));
         events.OnError += OnError;
+        events.OnError += (number, description, source, helpFile, helpContext, lastDllError) => log.Add("second");
         ((IDisposable)events).Dispose();
-        Assert.Equal(1, errors.FinalizeCalls);
+        Assert.Empty(point.Sinks);
+        Assert.True(point.Released);
         RaiseOnError();
-        Assert.Single(log);
-        Assert.False(errors.Point(typeof(__xnErrors)).Released);
+        Assert.Empty(log);
     }
 
     [Fact]
     public void AddThrowsWhenTheComponentHasNoOnErrorSource()
     {
-        var events = ComEventHost.Events<__xnErrors_Event>(new StandInErrors());
+        var events = ComEventHost.Events<__xnErrors_Event>(new StandInComponent());
         var error = Assert.Throws<COMException>(() => events.OnError += OnError);
         Assert.Equal(StandInConnectionPoint.CONNECT_E_NOCONNECTION, error.ErrorCode);
         events.OnError -= OnError;

@@ -190,10 +190,8 @@ namespace NorvoRa
         ///</summary>
         public void Dispose()
         {
-            // Finalize here resolves to the COM component's own Finalize method, not the CLR
-            // finalizer, so Dispose forwards the call to the component. The provider never
-            // unadvises sinks on dispose; any handler still attached keeps its connection until
-            // removed.
+            // Finalize here is the cleanup from the other part of this partial class: it unadvises
+            // every sink still attached and releases the connection point.
             this.Finalize();
             // Suppressing finalization after the explicit call keeps the runtime from invoking
             // cleanup a second time for this provider.
@@ -217,11 +215,31 @@ namespace NorvoRa
         }
         
         /// <summary>
-        /// The component's own Finalize, called on the component the provider was made with.
+        /// Unadvises every listed sink and releases the connection point, leaving both fields null
+        /// as after the last removal.
         /// </summary>
         private void Finalize()
         {
-            ((_xnErrors)(this.m_ConnectionPointContainer)).Finalize();
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1))
+                    {
+                        __xnErrors_SinkHelper SinkHelper = ((__xnErrors_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
     
