@@ -52,8 +52,8 @@ namespace WelraVan
                         0x78,
                         0x96,
                         0x29});
-            // A lookup that fails leaves pCP null, and the Advise call in the adding method then
-            // throws.
+            // A lookup that fails throws here, before any field is set, so the adding method
+            // advises no sink.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pCP);
             m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
             m_aEventSinkHelpers = new System.Collections.ArrayList();
